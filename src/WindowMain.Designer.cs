@@ -343,6 +343,7 @@ namespace DieRoller
             this.textBoxDice.Size = new System.Drawing.Size(282, 20);
             this.textBoxDice.TabIndex = 2;
             this.textBoxDice.TextChanged += new System.EventHandler(this.textBoxDice_TextChanged);
+            this.textBoxDice.Enter += new System.EventHandler(this.textBoxDice_Enter);
             // 
             // buttonRoll
             // 
