@@ -61,39 +61,41 @@ namespace DieRoller.Tests
 
         [Fact]
         public void PresetIsKeptAndRollsFromItsButtonAndFunctionKey() {
+            string name = "Heal" + System.Environment.TickCount;
             WindowMain w = Ui.ShowMain();
-            Ui.Edit(w, "textBoxLP3", "Heal");
+            Ui.Edit(w, "textBoxLP3", name);
             Ui.Edit(w, "textBoxP3", "2d1+1");
             w.Close();
 
             w = Ui.ShowMain();
-            Assert.Equal("Heal", Ui.Get<TextBox>(w, "textBoxLP3").Text);
+            Assert.Equal(name, Ui.Get<TextBox>(w, "textBoxLP3").Text);
             Ui.Call(w, "ProcessCmdKey", new Message(), Keys.F3);
-            Assert.Contains("<b>Heal (2d1+1):</b>", Ui.History(w));
+            Assert.Contains("<b>" + name + " (2d1+1):</b>", Ui.History(w));
             Assert.Contains("Result = <b>3</b>", Ui.History(w));
             Ui.Get<Button>(w, "buttonP3").PerformClick();
-            Assert.Equal(2, Regex.Matches(Ui.History(w), "Heal").Count);
+            Assert.Equal(2, Regex.Matches(Ui.History(w), name).Count);
             w.Close();
         }
 
         [Fact]
         public void SavedPresetsLoadBackIntoAllRows() {
+            string name = "Trio" + System.Environment.TickCount;
             WindowMain w = Ui.ShowMain();
             string file = Path.GetTempFileName();
-            Ui.Edit(w, "textBoxLP12", "Trio");
+            Ui.Edit(w, "textBoxLP12", name);
             Ui.Edit(w, "textBoxP12", "3d1");
             Ui.Get<SaveFileDialog>(w, "saveFileDialog1").FileName = file;
             Ui.Call(w, "presets_save", null, null);
             string[] lines = File.ReadAllLines(file);
             Assert.Equal(24, lines.Length);
-            Assert.Equal(new[] { "Preset12|3d1", "Preset12Label|Trio" }, lines.Skip(22));
+            Assert.Equal(new[] { "Preset12|3d1", "Preset12Label|" + name }, lines.Skip(22));
 
             Ui.Edit(w, "textBoxP12", "1d1");
             Ui.Get<OpenFileDialog>(w, "openFileDialog1").FileName = file;
             Ui.Call(w, "presets_load", null, null);
             Assert.Equal("3d1", Ui.Get<TextBox>(w, "textBoxP12").Text);
             Ui.Call(w, "ProcessCmdKey", new Message(), Keys.F12);
-            Assert.Contains("<b>Trio (3d1):</b>", Ui.History(w));
+            Assert.Contains("<b>" + name + " (3d1):</b>", Ui.History(w));
             w.Close();
             File.Delete(file);
         }
