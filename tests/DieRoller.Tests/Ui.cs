@@ -68,8 +68,7 @@ namespace DieRoller.Tests
 
         // The text of a message box: under Mono a MessageBox is a form of its own that keeps its text in a field.
         public static string MessageText(Form box) {
-            FieldInfo text = box.GetType().GetField("msgbox_text", Members);
-            return text == null ? box.Text : (string)text.GetValue(box);
+            return Get<string>(box, "msgbox_text");
         }
     }
 }
