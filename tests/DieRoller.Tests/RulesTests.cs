@@ -1,4 +1,7 @@
+using System;
 using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace DieRoller.Tests
@@ -16,12 +19,16 @@ namespace DieRoller.Tests
         }
 
         [Fact]
-        public void HtmlSelectionWrapsTheHtmlInTheClipboardHeaderAndBody() {
-            string html = "<b>Result = 5</b>";
+        public void HtmlSelectionOffsetsPointAtTheHtmlAndFragmentBytes() {
+            string html = "<b>Größe (1d6): Result = 5</b>";
             string clip = new HTMLClipboardHelper().HtmlSelection(html);
-            Assert.StartsWith("Version:0.9\r\nStartHTML:000000149\r\n", clip);
-            Assert.Contains("<!-StartFragment-><HTML>\r\n<BODY>\r\n" + html + "<!-EndFragment->\r\n</BODY>\r\n</HTML>\r\n", clip);
-            Assert.EndsWith("</HTML>\r\n", clip);
+            byte[] bytes = Encoding.UTF8.GetBytes(clip);
+            Func<string, int> offset = name => int.Parse(Regex.Match(clip, name + ":(\\d+)").Groups[1].Value);
+            Func<int, int, string> text = (start, end) => Encoding.UTF8.GetString(bytes, start, end - start);
+            Assert.StartsWith("<HTML>\r\n<BODY>\r\n\r\n<!-StartFragment->" + html + "<!-EndFragment->", text(offset("StartHTML"), bytes.Length));
+            Assert.Equal(bytes.Length, offset("EndHTML"));
+            Assert.Equal(html, text(offset("StartFragment"), offset("EndFragment")));
+            Assert.Equal(html, text(offset("StartSelection"), offset("EndSelection")));
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 
 namespace DieRoller
 {
@@ -14,11 +15,12 @@ namespace DieRoller
 
         public string HtmlSelection(string html = "")
         {
-            int html_len = html.Length;
-            string header = "Version:0.9\r\nStartHTML:000000149\r\nEndHTML:{1:D9}\r\nStartFragment:{2:D9}\r\nEndFragment:{3:D9}\r\nStartSelection:{2:D9}\r\nEndSelection:{3:D9}\r\n{4}\r\n<!-StartFragment->";
+            int html_len = Encoding.UTF8.GetByteCount(html);
+            string header = "Version:0.9\r\nStartHTML:000000151\r\nEndHTML:{1:D9}\r\nStartFragment:{2:D9}\r\nEndFragment:{3:D9}\r\nStartSelection:{2:D9}\r\nEndSelection:{3:D9}\r\n{4}\r\n<!-StartFragment->";
             string hder;
-            hder = String.Format(header, html, 149 + html_preamble.Length + html_len + footer.Length, 149 + html_preamble.Length, 149 + html_preamble.Length + html_len + 17, html_preamble);
-            return hder + html_preamble + html + footer;
+            int fragment_start = 151 + html_preamble.Length + "\r\n<!-StartFragment->".Length;
+            hder = String.Format(header, html, fragment_start + html_len + footer.Length, fragment_start, fragment_start + html_len, html_preamble);
+            return hder + html + footer;
 
         }
 
