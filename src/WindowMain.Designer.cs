@@ -22,7 +22,7 @@ namespace DieRoller
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuOptions = new System.Windows.Forms.ToolStripMenuItem();
             this.pbpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.biasTestToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.usageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -36,7 +36,7 @@ namespace DieRoller
             this.buttonClear = new System.Windows.Forms.Button();
             this.labelDiceString = new System.Windows.Forms.Label();
             this.buttonTogglePresets = new System.Windows.Forms.Button();
-            this.label2 = new System.Windows.Forms.Label();
+            this.labelResults = new System.Windows.Forms.Label();
             this.buttonReroll = new System.Windows.Forms.Button();
             this.textBoxDice = new System.Windows.Forms.TextBox();
             this.buttonRoll = new System.Windows.Forms.Button();
@@ -55,7 +55,7 @@ namespace DieRoller
             this.textBoxP3 = new System.Windows.Forms.TextBox();
             this.textBoxP2 = new System.Windows.Forms.TextBox();
             this.textBoxP1 = new System.Windows.Forms.TextBox();
-            this.labelSaveColumn = new System.Windows.Forms.Label();
+            this.labelPresetDiceColumn = new System.Windows.Forms.Label();
             this.labelPresetNameColumn = new System.Windows.Forms.Label();
             this.textBoxLP12 = new System.Windows.Forms.TextBox();
             this.textBoxLP11 = new System.Windows.Forms.TextBox();
@@ -98,7 +98,7 @@ namespace DieRoller
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
             this.menuOptions,
-            this.optionsToolStripMenuItem,
+            this.toolsToolStripMenuItem,
             this.helpToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -158,13 +158,13 @@ namespace DieRoller
             this.pbpToolStripMenuItem.Size = new System.Drawing.Size(158, 22);
             this.pbpToolStripMenuItem.Text = "Use PBP Format";
             // 
-            // optionsToolStripMenuItem
+            // toolsToolStripMenuItem
             // 
-            this.optionsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.biasTestToolStripMenuItem});
-            this.optionsToolStripMenuItem.Name = "optionsToolStripMenuItem";
-            this.optionsToolStripMenuItem.Size = new System.Drawing.Size(47, 20);
-            this.optionsToolStripMenuItem.Text = "Tools";
+            this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
+            this.toolsToolStripMenuItem.Size = new System.Drawing.Size(47, 20);
+            this.toolsToolStripMenuItem.Text = "Tools";
             // 
             // biasTestToolStripMenuItem
             // 
@@ -212,7 +212,7 @@ namespace DieRoller
             this.splitContainerMain.Panel1.Controls.Add(this.buttonClear);
             this.splitContainerMain.Panel1.Controls.Add(this.labelDiceString);
             this.splitContainerMain.Panel1.Controls.Add(this.buttonTogglePresets);
-            this.splitContainerMain.Panel1.Controls.Add(this.label2);
+            this.splitContainerMain.Panel1.Controls.Add(this.labelResults);
             this.splitContainerMain.Panel1.Controls.Add(this.buttonReroll);
             this.splitContainerMain.Panel1.Controls.Add(this.textBoxDice);
             this.splitContainerMain.Panel1.Controls.Add(this.buttonRoll);
@@ -312,14 +312,14 @@ namespace DieRoller
             this.buttonTogglePresets.UseVisualStyleBackColor = true;
             this.buttonTogglePresets.Click += new System.EventHandler(this.buttonTogglePresets_Click);
             // 
-            // label2
+            // labelResults
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(12, 90);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(45, 13);
-            this.label2.TabIndex = 0;
-            this.label2.Text = "Results:";
+            this.labelResults.AutoSize = true;
+            this.labelResults.Location = new System.Drawing.Point(12, 90);
+            this.labelResults.Name = "labelResults";
+            this.labelResults.Size = new System.Drawing.Size(45, 13);
+            this.labelResults.TabIndex = 0;
+            this.labelResults.Text = "Results:";
             // 
             // buttonReroll
             // 
@@ -373,7 +373,7 @@ namespace DieRoller
             this.groupBoxPresets.Controls.Add(this.textBoxP3);
             this.groupBoxPresets.Controls.Add(this.textBoxP2);
             this.groupBoxPresets.Controls.Add(this.textBoxP1);
-            this.groupBoxPresets.Controls.Add(this.labelSaveColumn);
+            this.groupBoxPresets.Controls.Add(this.labelPresetDiceColumn);
             this.groupBoxPresets.Controls.Add(this.labelPresetNameColumn);
             this.groupBoxPresets.Controls.Add(this.textBoxLP12);
             this.groupBoxPresets.Controls.Add(this.textBoxLP11);
@@ -598,17 +598,17 @@ namespace DieRoller
             this.textBoxP1.Enter += new System.EventHandler(this.textBoxPreset_Enter);
             this.textBoxP1.Leave += new System.EventHandler(this.textBoxPreset_Leave);
             // 
-            // labelSaveColumn
+            // labelPresetDiceColumn
             // 
-            this.labelSaveColumn.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.labelPresetDiceColumn.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelSaveColumn.AutoSize = true;
-            this.labelSaveColumn.Location = new System.Drawing.Point(182, 26);
-            this.labelSaveColumn.Name = "labelSaveColumn";
-            this.labelSaveColumn.Size = new System.Drawing.Size(50, 13);
-            this.labelSaveColumn.TabIndex = 0;
-            this.labelSaveColumn.Text = "Dice Roll";
-            this.labelSaveColumn.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.labelPresetDiceColumn.AutoSize = true;
+            this.labelPresetDiceColumn.Location = new System.Drawing.Point(182, 26);
+            this.labelPresetDiceColumn.Name = "labelPresetDiceColumn";
+            this.labelPresetDiceColumn.Size = new System.Drawing.Size(50, 13);
+            this.labelPresetDiceColumn.TabIndex = 0;
+            this.labelPresetDiceColumn.Text = "Dice Roll";
+            this.labelPresetDiceColumn.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             // 
             // labelPresetNameColumn
             // 
@@ -931,7 +931,7 @@ namespace DieRoller
         private System.Windows.Forms.Button buttonTogglePresets;
         private System.Windows.Forms.Label labelDiceString;
         private System.Windows.Forms.Button buttonReroll;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label labelResults;
         private System.Windows.Forms.Button buttonRoll;
         private System.Windows.Forms.TextBox textBoxDice;
         private System.Windows.Forms.Button buttonP2;
@@ -948,7 +948,7 @@ namespace DieRoller
         private System.Windows.Forms.TextBox textBoxP3;
         private System.Windows.Forms.TextBox textBoxP2;
         private System.Windows.Forms.TextBox textBoxP1;
-        private System.Windows.Forms.Label labelSaveColumn;
+        private System.Windows.Forms.Label labelPresetDiceColumn;
         private System.Windows.Forms.Label labelPresetNameColumn;
         private System.Windows.Forms.TextBox textBoxLP12;
         private System.Windows.Forms.TextBox textBoxLP11;
@@ -985,7 +985,7 @@ namespace DieRoller
         private System.Windows.Forms.ToolStripMenuItem loadPresetsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem savePresetsToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem biasTestToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem usageToolStripMenuItem;
