@@ -7,13 +7,13 @@ namespace DieRoller
     class DieRoller
     {
         RandomNumberGenerator rand;
-        byte[] b;
+        byte[] bytes;
         Dictionary<ushort, ushort> shift_table;
 
         public DieRoller()
         {
             rand = RandomNumberGenerator.Create();
-            b = new byte[20];
+            bytes = new byte[20];
             shift_table = new Dictionary<ushort, ushort>();
 
         }
@@ -31,17 +31,17 @@ namespace DieRoller
 
             if (!shift_table.TryGetValue(sides, out shift))
             {
-                shift = Convert.ToUInt16(16 - Math.Ceiling(Math.Log(Convert.ToDouble(sides), 2.0)));
+                shift = Convert.ToUInt16(16 - Math.Ceiling(Math.Log(sides, 2.0)));
                 shift_table.Add(sides, shift);
             }
 
             retVal = 0;
             do
             {
-                rand.GetBytes(b);
-                for (int i = 0; i < 20; i += 2)
+                rand.GetBytes(bytes);
+                for (int i = 0; i < bytes.Length; i += 2)
                 {
-                    retVal ^= BitConverter.ToUInt16(b, i);
+                    retVal ^= BitConverter.ToUInt16(bytes, i);
                 }
                 retVal = retVal >> shift;
                 if (retVal < sides)
