@@ -17,10 +17,8 @@ namespace DieRoller
         {
             int html_len = Encoding.UTF8.GetByteCount(html);
             string header = "Version:0.9\r\nStartHTML:000000151\r\nEndHTML:{1:D9}\r\nStartFragment:{2:D9}\r\nEndFragment:{3:D9}\r\nStartSelection:{2:D9}\r\nEndSelection:{3:D9}\r\n{4}\r\n<!-StartFragment->";
-            string hder;
             int fragment_start = 151 + html_preamble.Length + "\r\n<!-StartFragment->".Length;
-            hder = String.Format(header, html, fragment_start + html_len + footer.Length, fragment_start, fragment_start + html_len, html_preamble);
-            return hder + html + footer;
+            return String.Format(header, html, fragment_start + html_len + footer.Length, fragment_start, fragment_start + html_len, html_preamble) + html + footer;
 
         }
 
