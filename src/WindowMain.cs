@@ -39,7 +39,7 @@ namespace DieRoller
 			resultsBox.DocumentText = "<html><font size=\"-1\"></font></html>";
 
 			// Get/set registry values
-			appkey = basekey.OpenSubKey(appkeypath);
+			appkey = basekey.OpenSubKey(appkeypath, true);
 			if (appkey == null) {
 				// Save presets in registry
 				appkey = basekey.CreateSubKey(appkeypath);
@@ -119,12 +119,13 @@ namespace DieRoller
 				ushort size;
 				long sum = 0;
 				int sort = 0;				// 1 = save higher dice, -1 = save lower dice, 0 = no dropped dice
-				int keep = -1;
+				int keep = 1;
 
 				if (m.Groups[3].Value == "%") {
 					size = 100;
-				} else {
-					size = Convert.ToUInt16(m.Groups[3].Value);
+				} else if (!ushort.TryParse(m.Groups[3].Value, out size) || size == 0) {
+					// No die of that size: leave it unrolled
+					continue;
 				}
 
 				dieRolled = true;
@@ -183,7 +184,7 @@ namespace DieRoller
 				HTMLBody += "</i></li>";
 			}
 			if (dieRolled) {
-				HTMLHead += string.Format("<ul style=\"list-style=none;margin-top:0;margin-bottom:0;\">{0}</ul>", HTMLBody);
+				HTMLHead += string.Format("<ul style=\"list-style:none;margin-top:0;margin-bottom:0;\">{0}</ul>", HTMLBody);
 			}
 			// Evaluate math using a DataTable expression column
 			try {
@@ -294,7 +295,7 @@ namespace DieRoller
 			string s1 = string.Format("Preset{0}", i);
 			string s2 = string.Format("Preset{0}Label", i);
 			try {
-				presetkey.SetValue(s1, presets[i-1], RegistryValueKind.String);
+				presetkey.SetValue(s1, presets[i-1] ?? "", RegistryValueKind.String);
 				presetkey.SetValue(s2, presetLabels[i-1], RegistryValueKind.String);
 			} catch {
 			}

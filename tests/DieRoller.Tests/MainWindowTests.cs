@@ -2,12 +2,15 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 namespace DieRoller.Tests
 {
     public class MainWindowTests
     {
+        const string PresetsKey = @"SOFTWARE\renmedex\Die Roller\Presets";
+
         [Fact]
         public void RollShowsTheLabelTheKeptDiceAndTheTotalNewestFirst() {
             WindowMain w = Ui.ShowMain();
@@ -62,13 +65,22 @@ namespace DieRoller.Tests
         [Fact]
         public void PresetIsKeptAndRollsFromItsButtonAndFunctionKey() {
             string name = "Heal" + System.Environment.TickCount;
+            // With the program's key there but its Presets key missing, it starts and makes the key again; the presets held there are put back.
+            string[][] kept;
+            using (RegistryKey k = Registry.CurrentUser.CreateSubKey(PresetsKey))
+                kept = k.GetValueNames().Select(n => new[] { n, (string)k.GetValue(n) }).ToArray();
+            Registry.CurrentUser.DeleteSubKeyTree(PresetsKey);
             WindowMain w = Ui.ShowMain();
+            foreach (string[] v in kept) Ui.Get<RegistryKey>(w, "presetkey").SetValue(v[0], v[1]);
             Ui.Edit(w, "textBoxLP3", name);
-            Ui.Edit(w, "textBoxP3", "2d1+1");
             w.Close();
 
             w = Ui.ShowMain();
             Assert.Equal(name, Ui.Get<TextBox>(w, "textBoxLP3").Text);
+            Ui.Edit(w, "textBoxP3", "2d1+1");
+            w.Close();
+
+            w = Ui.ShowMain();
             Ui.Call(w, "ProcessCmdKey", new Message(), Keys.F3);
             Assert.Contains("<b>" + name + " (2d1+1):</b>", Ui.History(w));
             Assert.Contains("Result = <b>3</b>", Ui.History(w));
@@ -153,6 +165,18 @@ namespace DieRoller.Tests
             int[] dropped = m.Groups[2].Value.Trim().Split(' ').Select(int.Parse).OrderBy(x => x).ToArray();
             Assert.Equal(rolled.Skip(2), dropped);
             Assert.Equal(rolled.Take(2).Sum(), int.Parse(m.Groups[3].Value));
+            Ui.Roll(w, "3<d1");
+            Assert.Contains("<li>3d1:<i> 1 1 1 (Dropping 1 1)</i></li>", Ui.History(w));
+            w.Close();
+        }
+
+        [Fact]
+        public void DieOfNoFacesOrOver65535IsLeftUnrolledWithNoResult() {
+            WindowMain w = Ui.ShowMain();
+            foreach (string dice in new[] { "d0", "1d70000" }) {
+                Ui.Roll(w, dice);
+                Assert.Contains("<P><b>Rolling " + dice + ":</b><br/>" + System.Environment.NewLine + "</P>", Ui.History(w));
+            }
             w.Close();
         }
 
