@@ -65,7 +65,8 @@ namespace DieRoller.Tests
         [Fact]
         public void PresetIsKeptAndRollsFromItsButtonAndFunctionKey() {
             string name = "Heal" + System.Environment.TickCount;
-            // With the program's key there but its Presets key missing, it starts and makes the key again; the presets held there are put back.
+            // With the program's key there but its Presets key missing, it starts and makes the key again;
+            // the presets held there are put back.
             string[][] kept;
             using (RegistryKey k = Registry.CurrentUser.CreateSubKey(PresetsKey))
                 kept = k.GetValueNames().Select(n => new[] { n, (string)k.GetValue(n) }).ToArray();
